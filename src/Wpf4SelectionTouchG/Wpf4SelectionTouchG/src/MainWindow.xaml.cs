@@ -34,6 +34,7 @@ namespace Wpf4SelectionTouchG
                                 Microsoft.VisualBasic.Conversion.Str((this.Tokuten * 10)) + "%です");
                     this.StartCLICK = 0;
                     this.Tokuten = 0;
+                    this.Seito = null;
                     break;
                 default:
                     if ((this.StartCLICK > 0))
@@ -262,6 +263,10 @@ namespace Wpf4SelectionTouchG
         
         public void Kaito()
         {
+            if ((this.Seito == null))
+            {
+                return;
+            }
             if ((this.Seito == this.user))
             {
                 this.MsgBox.Text = "正解です！";
@@ -289,6 +294,7 @@ namespace Wpf4SelectionTouchG
                 this.MsgBox.Text = ("残念！正解は" + 
                             (this.kotae + "です"));
             }
+            this.Seito = null;
         }
     }
 }
