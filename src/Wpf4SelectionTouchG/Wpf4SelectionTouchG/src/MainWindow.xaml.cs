@@ -263,36 +263,34 @@ namespace Wpf4SelectionTouchG
         
         public void Kaito()
         {
-            if ((this.Seito == null))
+            if (this.Seito == null)
             {
                 return;
             }
-            if ((this.Seito == this.user))
+            if (this.Seito == this.user)
             {
                 this.MsgBox.Text = "正解です！";
-                this.Tokuten = (this.Tokuten + 1);
+                this.Tokuten = this.Tokuten + 1;
             }
             else
             {
-                string correct = this.Seito;
-                if (correct == "A")
+                if (this.Seito == "A")
                 {
                     this.kotae = "A";
                 }
-                else if (correct == "B")
+                else if (this.Seito == "B")
                 {
                     this.kotae = "B";
                 }
-                else if (correct == "C")
+                else if (this.Seito == "C")
                 {
                     this.kotae = "C";
                 }
-                else if (correct == "D")
+                else if (this.Seito == "D")
                 {
                     this.kotae = "D";
                 }
-                this.MsgBox.Text = ("残念！正解は" + 
-                            (this.kotae + "です"));
+                this.MsgBox.Text = "残念！正解は" + this.kotae + "です";
             }
             this.Seito = null;
         }
