@@ -30,20 +30,18 @@ namespace Wpf4SelectionTouchG
                         "それでは、出題します";
                     break;
                 case 11:
-                    this.MsgBox.Text = ("終了です。正解率は" + 
-                                Microsoft.VisualBasic.Conversion.Str((this.Tokuten * 10)) + "%です");
+                    this.MsgBox.Text = "終了です。正解率は" + 
+                                Microsoft.VisualBasic.Conversion.Str(this.Tokuten * 10) + "%です";
                     this.StartCLICK = 0;
                     this.Tokuten = 0;
                     this.Seito = null;
                     break;
                 default:
-                    if ((this.StartCLICK > 0))
+                    if (this.StartCLICK > 0)
                     {
                         this.MsgBox.Text = "";
                         System.Random random = new System.Random();
-                        int rnd;
-                        rnd = random.Next(2);
-                        switch (rnd)
+                        switch (random.Next(2))
                         {
                             case 0:
                                 this.Mondai();
@@ -55,7 +53,7 @@ namespace Wpf4SelectionTouchG
                     }
                     break;
             }
-            this.StartCLICK = (this.StartCLICK + 1);
+            this.StartCLICK = this.StartCLICK + 1;
         }
         
         private void EndButton_TouchDown(object sender, System.Windows.Input.TouchEventArgs e)
